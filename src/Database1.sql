@@ -1,0 +1,11 @@
+CREATE TABLE users (id int IDENTITY(1,1) PRIMARY KEY, username nvarchar(50), password nvarchar(50));
+CREATE TABLE students (id int IDENTITY(1,1) PRIMARY KEY, stcode nvarchar(20), stname nvarchar(50), stfamily nvarchar(50), examgroup nvarchar(50), examcount nvarchar(20));
+CREATE TABLE poshtiban (id int IDENTITY(1,1) PRIMARY KEY, tcode nvarchar(20));
+CREATE TABLE library (id int IDENTITY(1,1) PRIMARY KEY, stcode nvarchar(20));
+CREATE TABLE defination (row int IDENTITY(1,1) PRIMARY KEY, title nvarchar(50), type nvarchar(20));
+CREATE TABLE account (id int IDENTITY(1,1) PRIMARY KEY, stcode nvarchar(20), year nvarchar(4), shahriye nvarchar(20), takhfif nvarchar(20), takhfiftype nvarchar(50), takhfifnumber nvarchar(20), total nvarchar(20));
+CREATE TABLE chek (id int IDENTITY(1,1) PRIMARY KEY, stcode nvarchar(20), year nvarchar(4), date nvarchar(10), price nvarchar(20), cash nvarchar(3), status nvarchar(3));
+CREATE TABLE nagd (id int IDENTITY(1,1) PRIMARY KEY, stcode nvarchar(20), year nvarchar(4), date nvarchar(10), price nvarchar(20), receiver nvarchar(50));
+CREATE TABLE variz (id int IDENTITY(1,1) PRIMARY KEY, stcode nvarchar(20), year nvarchar(4), date nvarchar(10), price nvarchar(20));
+CREATE TABLE gest (id int IDENTITY(1,1) PRIMARY KEY, stcode nvarchar(20), year nvarchar(4), price nvarchar(20));
+INSERT INTO users (username, password) VALUES ('admin', 'admin');
