@@ -9,3 +9,4 @@ CREATE TABLE nagd (id int IDENTITY(1,1) PRIMARY KEY, stcode nvarchar(20), year n
 CREATE TABLE variz (id int IDENTITY(1,1) PRIMARY KEY, stcode nvarchar(20), year nvarchar(4), date nvarchar(10), price nvarchar(20));
 CREATE TABLE gest (id int IDENTITY(1,1) PRIMARY KEY, stcode nvarchar(20), year nvarchar(4), price nvarchar(20));
 INSERT INTO users (username, password) VALUES ('admin', 'admin');
+CREATE TABLE taghviyati (id int IDENTITY(1,1) PRIMARY KEY, stcode nvarchar(20), lesson nvarchar(50), fee nvarchar(20), date nvarchar(10));
