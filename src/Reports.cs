@@ -147,7 +147,7 @@ namespace Calmetia
             // Both dates are required. They are compared as text with BETWEEN, which includes both
             // ends, so the mask's fixed yyyy/mm/dd width keeps the text order the same as date
             // order.
-            if (maskedTextBox1.Text != "" && maskedTextBox2.Text != "")
+            if (maskedTextBox1.MaskCompleted && maskedTextBox2.MaskCompleted)
             {
                 string str = "";
                 if (radioButton3.Checked)
@@ -293,7 +293,7 @@ namespace Calmetia
         private void button13_Click(object sender, EventArgs e)
         {
             previewControl9.Visible = true;
-            if (maskedTextBox9.Text != "" && maskedTextBox10.Text != "")
+            if (maskedTextBox9.MaskCompleted && maskedTextBox10.MaskCompleted)
             {
                 FastReport.Report r = new FastReport.Report();
                 r.Preview = previewControl9;
@@ -315,7 +315,7 @@ namespace Calmetia
         private void button26_Click(object sender, EventArgs e)
         {
             previewControl10.Visible = true;
-            if (maskedTextBox11.Text != "" && maskedTextBox12.Text != "")
+            if (maskedTextBox11.MaskCompleted && maskedTextBox12.MaskCompleted)
             {
                 string str = "";
                 if (checkBox1.Checked)
