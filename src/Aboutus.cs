@@ -6,6 +6,7 @@ namespace Calmetia
     {
         public Aboutus()
         {
+            InitializeComponent();
         }
     }
 }

@@ -290,6 +290,7 @@ namespace Calmetia
         }
         private void help_menuitem_Click(object sender, EventArgs e)
         {
+            MessageBox.Show("فایل : جستجوی دانش آموزان، پشتیبان گیری و بازگردانی، ورود و خروج اطلاعات، خروج از برنامه\nویرایش : ثبت نام، ویرایش و حذف اطلاعات دانش آموزان\nگزارشات : گزارش های مالی، چک، تخفیفات، داوطلبان، شهریه، ریز مالی، واریز و پرداخت\nتقویتی : ثبت نام و گزارش کلاس های تقویتی\nتنظیمات : رشته اتصال به پایگاه داده، تغییر کلمه عبور و تعاریف اولیه\nراهنما : همین راهنما و درباره برنامه", "راهنمای برنامه", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
         private void about_menuitem_Click(object sender, EventArgs e)
         {
