@@ -39,6 +39,12 @@ namespace Calmetia.Tests
             {
                 h.Show();
                 Assert.Equal("تعداد دانش آموزان : 3", Ui.Get<Label>(h, "label4").Text);
+                Ui.Run(() => Ui.Get<ToolStripMenuItem>(h, "search_menuitem").PerformClick(), f =>
+                {
+                    Ui.Get<TextBox>(f, "textBox18").Text = "رضا";
+                    Ui.Call(f, "button7_Click");
+                    Assert.Equal("3", Ui.Get<DataGridView>(f, "dataGridView1").Rows[0].Cells[1].Value);
+                });
             }
         }
 
