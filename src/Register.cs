@@ -17,30 +17,12 @@ namespace Calmetia
             tabControl1.SelectTab(tabindex);
         }
 
-        private void populate(ComboBox cb, string type)
-        {
-            SqlConnection cn = new SqlConnection();
-            cn.ConnectionString = ConfigurationManager.ConnectionStrings["ConnectionString"].ConnectionString;
-            SqlCommand cmd1 = new SqlCommand("select * from defination where type=@type", cn);
-            cmd1.Parameters.AddWithValue("@type", type);
-            cmd1.Connection.Open();
-            SqlDataAdapter dap = new SqlDataAdapter();
-            DataSet ds = new DataSet();
-            dap.SelectCommand = cmd1;
-            dap.Fill(ds);
-            dap.Dispose();
-            cb.DataSource = ds.Tables[0];
-            cb.DisplayMember = "title";
-            cb.ValueMember = "row";
-            cmd1.Connection.Close();
-        }
-
         private void Register_Load(object sender, EventArgs e)
         {
-            populate(comboBox1, "گروه");
+            Reports.populate(comboBox1, "گروه");
             // The edit list can be typed in, so a stored group missing from the list still loads.
-            populate(comboBox8, "گروه");
-            populate(comboBox5, "گرنده");
+            Reports.populate(comboBox8, "گروه");
+            Reports.populate(comboBox5, "گرنده");
         }
 
         /// <summary>

@@ -34,7 +34,7 @@ namespace Calmetia
         /// Binds a combo box to the defination rows of one type, showing title and keeping row as
         /// the value. The type is passed as a parameter, so no quoting is needed here.
         /// </summary>
-        private void populate(ComboBox cb, string type)
+        internal static void populate(ComboBox cb, string type)
         {
             SqlConnection cn = new SqlConnection();
             cn.ConnectionString = ConfigurationManager.ConnectionStrings["ConnectionString"].ConnectionString;
