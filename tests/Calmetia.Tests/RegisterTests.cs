@@ -45,7 +45,7 @@ namespace Calmetia.Tests
         }
 
         [Fact]
-        public void RecordsTheAccountAndPaymentsThatTheStatusReportShows()
+        public void RecordsTheAccountAndPaymentsThatTheStatusAndBalanceReportsShow()
         {
             Server.Sql("delete from students; delete from account; delete from chek; delete from nagd; delete from variz; delete from gest; delete from defination; insert into students (stcode, stname) values ('200', 'علی'); insert into defination (title, type) values ('صندوق', 'گرنده')");
             Open("new_menuitem", f =>
@@ -66,6 +66,9 @@ namespace Calmetia.Tests
                 string text = Ui.Get<Control>(r, "previewControl7").Text;
                 foreach (string s in new[] { "جمع کل: 900", "جمع چک: 300", "جمع نقدی: 200", "جمع واریزی: 150", "جمع اقساط: 50", "1400/01/15 | 300 | yes | yes", "1400/02/01 | 200 | صندوق" })
                     Assert.Contains(s, text);
+                Ui.Get<ComboBox>(r, "comboBox12").SelectedItem = "1400";
+                Ui.Call(r, "button21_Click");
+                Assert.Contains("200 | علی |  | 1000 | 100 | 900 | 300 | 200 | 150 | 50", Ui.Get<Control>(r, "previewControl5").Text);
             }
         }
 
