@@ -120,7 +120,7 @@ namespace FastReport
         }
 
         // A band is written once, then its nested bands; a DataBand with a DataSource is written
-        // once per row (its DataHeaderBand before the rows, its DataFooterBand after them).
+        // once per row (its DataHeaderBand before the rows).
         private void WalkBand(XElement band, List<string> lines, Dictionary<DataSourceBase, int> rows)
         {
             string sourceName = (string)band.Attribute("DataSource");
@@ -139,10 +139,9 @@ namespace FastReport
             {
                 rows[source] = i;
                 Write(band, lines, rows);
-                foreach (XElement child in Bands(band, "DataHeaderBand", "DataFooterBand")) WalkBand(child, lines, rows);
+                foreach (XElement child in Bands(band, "DataHeaderBand")) WalkBand(child, lines, rows);
             }
             rows.Remove(source);
-            foreach (XElement footer in band.Elements("DataFooterBand")) WalkBand(footer, lines, rows);
         }
 
         private void Write(XElement band, List<string> lines, Dictionary<DataSourceBase, int> rows)

@@ -10,7 +10,6 @@ using System.Globalization;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using System.Numerics;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
@@ -346,51 +345,25 @@ namespace SqlServerStub
             Execute((string)values[0], ps, o, true);
         }
 
-        // One parameter's TYPE_INFO and value, as a value SQLite can bind: long, double, string, byte[] or null.
+        // One parameter's TYPE_INFO and value, for the types that AddWithValue sends for int and string: long, string or null.
         static object ReadValue(TdsReader r)
         {
             int type = r.U8();
-            switch (type)
-            {
-                case 0x1F: return null;                                    // NULL
-                case 0x30: return (long)r.U8();                            // TINYINT
-                case 0x32: return (long)r.U8();                            // BIT
-                case 0x34: return (long)(short)r.U16();                    // SMALLINT
-                case 0x38: return (long)(int)r.U32();                      // INT
-                case 0x7F: return (long)r.U64();                           // BIGINT
-                case 0x3B: return (double)BitConverter.ToSingle(r.Bytes(4), 0);
-                case 0x3E: return BitConverter.ToDouble(r.Bytes(8), 0);
-                case 0x3D: return DateTimeText(r, 8);
-            }
-            if (type == 0x26 || type == 0x68 || type == 0x6D || type == 0x6F)          // INTN, BITN, FLTN, DATETIMN
+            if (type == 0x26)                                           // INTN
             {
                 r.U8(); // max length
                 int len = r.U8();
                 if (len == 0) return null;
-                if (type == 0x6F) return DateTimeText(r, len);
-                if (type == 0x6D) return len == 4 ? (double)BitConverter.ToSingle(r.Bytes(4), 0) : BitConverter.ToDouble(r.Bytes(8), 0);
                 byte[] b = r.Bytes(len);
                 long v = 0;
                 for (int i = len - 1; i >= 0; i--) v = v << 8 | b[i];
-                if (len < 8 && (b[len - 1] & 0x80) != 0 && type != 0x68 && len > 1) v -= 1L << (8 * len); // sign
+                if (len < 8 && (b[len - 1] & 0x80) != 0) v -= 1L << (8 * len); // sign
                 return v;
             }
-            if (type == 0x6A || type == 0x6C)                                           // DECIMALN, NUMERICN
+            if (type == 0xE7)                                           // NVARCHAR
             {
-                r.U8(); r.U8(); int scale = r.U8();
-                int len = r.U8();
-                if (len == 0) return null;
-                bool positive = r.U8() == 1;
-                var mag = new BigInteger(r.Bytes(len - 1), isUnsigned: true);
-                string digits = mag.ToString(CultureInfo.InvariantCulture).PadLeft(scale + 1, '0');
-                string text = scale == 0 ? digits : digits.Substring(0, digits.Length - scale) + "." + digits.Substring(digits.Length - scale);
-                return (positive ? "" : "-") + text;
-            }
-            if (type == 0xE7 || type == 0xEF || type == 0xA7 || type == 0xAF || type == 0xA5 || type == 0xAD)
-            {
-                bool unicode = type == 0xE7 || type == 0xEF, binary = type == 0xA5 || type == 0xAD;
                 int max = r.U16();
-                if (!binary) r.Bytes(5); // collation
+                r.Bytes(5); // collation
                 byte[] b;
                 if (max == 0xFFFF)
                 {   // PLP: total length, then chunks up to a zero-length one
@@ -406,18 +379,9 @@ namespace SqlServerStub
                     if (len == 0xFFFF) return null;
                     b = r.Bytes(len);
                 }
-                if (binary) return b;
-                return unicode ? Encoding.Unicode.GetString(b) : Encoding.Latin1.GetString(b);
+                return Encoding.Unicode.GetString(b);
             }
             throw new SqlError("Parameter type 0x" + type.ToString("X2") + " is not supported by this server.");
-        }
-
-        static string DateTimeText(TdsReader r, int len)
-        {
-            DateTime t;
-            if (len == 4) t = new DateTime(1900, 1, 1).AddDays(r.U16()).AddMinutes(r.U16());
-            else t = new DateTime(1900, 1, 1).AddDays((int)r.U32()).AddTicks((long)r.U32() * 10000000L / 300);
-            return t.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture);
         }
 
         // ---- statements ----
@@ -517,8 +481,6 @@ namespace SqlServerStub
                             throw new SqlError("Must declare the scalar variable \"" + name + "\".");
                         if (v == null) raw.sqlite3_bind_null(st, i);
                         else if (v is long) raw.sqlite3_bind_int64(st, i, (long)v);
-                        else if (v is double) raw.sqlite3_bind_double(st, i, (double)v);
-                        else if (v is byte[]) raw.sqlite3_bind_blob(st, i, (byte[])v);
                         else raw.sqlite3_bind_text(st, i, (string)v);
                     }
                     int columns = raw.sqlite3_column_count(st);
@@ -534,7 +496,6 @@ namespace SqlServerStub
                                 case raw.SQLITE_INTEGER: row[i] = raw.sqlite3_column_int64(st, i); break;
                                 case raw.SQLITE_FLOAT: row[i] = raw.sqlite3_column_double(st, i); break;
                                 case raw.SQLITE_TEXT: row[i] = raw.sqlite3_column_text(st, i).utf8_to_string(); break;
-                                case raw.SQLITE_BLOB: row[i] = Convert.ToBase64String(raw.sqlite3_column_blob(st, i).ToArray()); break;
                                 default: row[i] = null; break;
                             }
                         }
@@ -557,7 +518,7 @@ namespace SqlServerStub
             }
         }
 
-        enum Kind { Int4, Int8, Float, Text }
+        enum Kind { Int4, Int8, Text }
 
         // Column type from SQLite's declared type, or from the values when there is none.
         static Kind KindOf(string decl, List<object[]> rows, int col, out bool plp)
@@ -573,9 +534,7 @@ namespace SqlServerStub
             }
             string d = (decl ?? "").ToUpperInvariant();
             if (d.Contains("INT") && !anyText && !anyDouble) return wide || d.Contains("BIGINT") ? Kind.Int8 : Kind.Int4;
-            if ((d.Contains("REAL") || d.Contains("FLOA") || d.Contains("DOUB")) && !anyText) return Kind.Float;
             if (d.Contains("CHAR") || d.Contains("TEXT") || d.Contains("CLOB") || anyText) return Kind.Text;
-            if (anyDouble) return Kind.Float;
             if (anyLong) return Kind.Int8;
             return Kind.Text;
         }
@@ -593,7 +552,6 @@ namespace SqlServerStub
                 {
                     case Kind.Int4: o.U8(0x26); o.U8(4); break;
                     case Kind.Int8: o.U8(0x26); o.U8(8); break;
-                    case Kind.Float: o.U8(0x6D); o.U8(8); break;
                     default: o.U8(0xE7); o.U16(plps[i] ? 0xFFFF : 8000); o.Bytes(Collation); break;
                 }
                 o.BVarChar(raw.sqlite3_column_name(st, i).utf8_to_string() ?? "");
@@ -608,10 +566,6 @@ namespace SqlServerStub
                     {
                         case Kind.Int4: if (v == null) o.U8(0); else { o.U8(4); o.U32((long)v); } break;
                         case Kind.Int8: if (v == null) o.U8(0); else { o.U8(8); o.U64((long)v); } break;
-                        case Kind.Float:
-                            if (v == null) o.U8(0);
-                            else { o.U8(8); o.U64(BitConverter.DoubleToInt64Bits(Convert.ToDouble(v, CultureInfo.InvariantCulture))); }
-                            break;
                         default:
                             byte[] b = v == null ? null : Encoding.Unicode.GetBytes(Convert.ToString(v, CultureInfo.InvariantCulture));
                             if (!plps[i]) { if (b == null) o.U16(0xFFFF); else { o.U16(b.Length); o.Bytes(b); } }
