@@ -280,13 +280,17 @@ namespace Calmetia
         }
         private void config_menuitem_Click(object sender, EventArgs e)
         {
-            Settings r = new Settings();
-            r.ShowDialog();
+            using (Settings r = new Settings())
+            {
+                r.ShowDialog();
+            }
         }
         private void pass_menuitem_Click(object sender, EventArgs e)
         {
-            password r = new password();
-            r.ShowDialog();
+            using (password r = new password())
+            {
+                r.ShowDialog();
+            }
         }
         private void help_menuitem_Click(object sender, EventArgs e)
         {

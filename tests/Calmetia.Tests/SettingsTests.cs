@@ -13,8 +13,13 @@ namespace Calmetia.Tests
     {
         static void Open(string item, Action<Form> inWindow = null)
         {
+            Form shown = null;
             using (Home h = new Home())
-                Ui.Run(() => Ui.Get<ToolStripMenuItem>(h, item).PerformClick(), inWindow);
+            {
+                Ui.Run(() => Ui.Get<ToolStripMenuItem>(h, item).PerformClick(), inWindow == null ? null : new Action<Form>(f => { shown = f; inWindow(f); }));
+                // A window left undisposed ends the program when the finalizer reaches it.
+                Assert.True(shown == null || shown.IsDisposed);
+            }
         }
 
         static string Change(Form f, string current, string next, string repeat)
