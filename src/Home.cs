@@ -25,33 +25,39 @@ namespace Calmetia
         }
         void stcount()
         {
-            SqlConnection con = new SqlConnection();
-            con.ConnectionString = ConfigurationManager.ConnectionStrings["ConnectionString"].ConnectionString;
-            // count(stcode) skips rows where stcode is NULL, so it counts only rows that have a
-            // code.
-            SqlCommand com = new SqlCommand("select count(stcode) from students", con);
-            com.Connection.Open();
-            // ExecuteScalar returns the boxed count, which is concatenated as its decimal text.
-            label4.Text = "تعداد دانش آموزان : " + com.ExecuteScalar();
-            com.Connection.Close();
+            using (SqlConnection con = new SqlConnection())
+            {
+                con.ConnectionString = ConfigurationManager.ConnectionStrings["ConnectionString"].ConnectionString;
+                // count(stcode) skips rows where stcode is NULL, so it counts only rows that have a
+                // code.
+                SqlCommand com = new SqlCommand("select count(stcode) from students", con);
+                com.Connection.Open();
+                // ExecuteScalar returns the boxed count, which is concatenated as its decimal text.
+                label4.Text = "تعداد دانش آموزان : " + com.ExecuteScalar();
+                com.Connection.Close();
+            }
         }
         void tccount()
         {
-            SqlConnection con = new SqlConnection();
-            con.ConnectionString = ConfigurationManager.ConnectionStrings["ConnectionString"].ConnectionString;
-            SqlCommand com = new SqlCommand("select count(tcode) from poshtiban", con);
-            com.Connection.Open();
-            label5.Text = "تعداد پشتیبان ها : " + com.ExecuteScalar();
-            com.Connection.Close();
+            using (SqlConnection con = new SqlConnection())
+            {
+                con.ConnectionString = ConfigurationManager.ConnectionStrings["ConnectionString"].ConnectionString;
+                SqlCommand com = new SqlCommand("select count(tcode) from poshtiban", con);
+                com.Connection.Open();
+                label5.Text = "تعداد پشتیبان ها : " + com.ExecuteScalar();
+                com.Connection.Close();
+            }
         }
         void lbcount()
         {
-            SqlConnection con = new SqlConnection();
-            con.ConnectionString = ConfigurationManager.ConnectionStrings["ConnectionString"].ConnectionString;
-            SqlCommand com = new SqlCommand("select count(stcode) from library", con);
-            com.Connection.Open();
-            label6.Text = "تعداد کتابخانه : " + com.ExecuteScalar();
-            com.Connection.Close();
+            using (SqlConnection con = new SqlConnection())
+            {
+                con.ConnectionString = ConfigurationManager.ConnectionStrings["ConnectionString"].ConnectionString;
+                SqlCommand com = new SqlCommand("select count(stcode) from library", con);
+                com.Connection.Open();
+                label6.Text = "تعداد کتابخانه : " + com.ExecuteScalar();
+                com.Connection.Close();
+            }
         }
         private void Home_Load(object sender, EventArgs e)
         {
@@ -127,20 +133,22 @@ namespace Calmetia
                 savefile.Filter = "*.bak|*.bak";
                 if (savefile.ShowDialog() == DialogResult.OK)
                 {
-                    SqlConnection c = new SqlConnection();
-                    c.ConnectionString = ConfigurationManager.ConnectionStrings["ConnectionString"].ConnectionString;
-                    // The database is named by the .mdf path in the startup folder, as in the
-                    // restore. WITH INIT overwrites any backup sets already in the chosen file
-                    // instead of appending to them. STATS=10 reports progress every 10 percent,
-                    // but nothing here reads those messages. The server process writes the file,
-                    // so the folder must be reachable and writable by it.
-                    SqlCommand com = new SqlCommand("backup database [" + Application.StartupPath + "\\Database1.mdf] to disk = @path with init,stats=10", c);
-                    // The file path goes in as a parameter. Only the database name is spliced into
-                    // the command text.
-                    com.Parameters.AddWithValue("@path", savefile.FileName);
-                    com.Connection.Open();
-                    com.ExecuteNonQuery();
-                    com.Connection.Close();
+                    using (SqlConnection c = new SqlConnection())
+                    {
+                        c.ConnectionString = ConfigurationManager.ConnectionStrings["ConnectionString"].ConnectionString;
+                        // The database is named by the .mdf path in the startup folder, as in the
+                        // restore. WITH INIT overwrites any backup sets already in the chosen file
+                        // instead of appending to them. STATS=10 reports progress every 10 percent,
+                        // but nothing here reads those messages. The server process writes the file,
+                        // so the folder must be reachable and writable by it.
+                        SqlCommand com = new SqlCommand("backup database [" + Application.StartupPath + "\\Database1.mdf] to disk = @path with init,stats=10", c);
+                        // The file path goes in as a parameter. Only the database name is spliced into
+                        // the command text.
+                        com.Parameters.AddWithValue("@path", savefile.FileName);
+                        com.Connection.Open();
+                        com.ExecuteNonQuery();
+                        com.Connection.Close();
+                    }
                     MessageBox.Show("عملیات پشتیبان گیری با موفقیت انجام گرفت", "سیستم مدیریت کانون", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
             }
@@ -155,25 +163,29 @@ namespace Calmetia
         {
             try
             {
-                SqlConnection c = new SqlConnection();
-                c.ConnectionString = ConfigurationManager.ConnectionStrings["ConnectionString"].ConnectionString;
-                OpenFileDialog openfile = new OpenFileDialog();
-                openfile.Filter = "*.bak|*.bak";
-                if (openfile.ShowDialog() == DialogResult.OK)
+                using (SqlConnection c = new SqlConnection())
                 {
-                    // The database name is the full path of Database1.mdf under the startup
-                    // folder, so it has to match the name the server holds for the attached file.
-                    // USE master moves this connection off the database, and SINGLE_USER WITH
-                    // ROLLBACK IMMEDIATE rolls back and disconnects every other session, because
-                    // RESTORE needs sole access to the database it replaces.
-                    SqlCommand com = new SqlCommand("USE master ALTER DATABASE [" + Application.StartupPath + "\\Database1.mdf] SET SINGLE_USER WITH ROLLBACK IMMEDIATE RESTORE DATABASE [" + Application.StartupPath + "\\Database1.mdf] FROM DISK = @path", c);
-                    // The backup file is read by the server process, so the path must be valid
-                    // from its side.
-                    com.Parameters.AddWithValue("@path", openfile.FileName);
-                    com.Connection.Open();
-                    com.ExecuteNonQuery();
-                    com.Connection.Close();
-                    MessageBox.Show("عملیات بازگردانی با موفقیت انجام گرفت", "سیستم مدیریت کانون", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    c.ConnectionString = ConfigurationManager.ConnectionStrings["ConnectionString"].ConnectionString;
+                    OpenFileDialog openfile = new OpenFileDialog();
+                    openfile.Filter = "*.bak|*.bak";
+                    if (openfile.ShowDialog() == DialogResult.OK)
+                    {
+                        // The database name is the full path of Database1.mdf under the startup
+                        // folder, so it has to match the name the server holds for the attached file.
+                        // USE master moves this connection off the database, and SINGLE_USER WITH
+                        // ROLLBACK IMMEDIATE rolls back and disconnects every other session, because
+                        // RESTORE needs sole access to the database it replaces. A failed RESTORE ends
+                        // only its own statement, so MULTI_USER lets the other sessions back in
+                        // whether or not the restore went through.
+                        SqlCommand com = new SqlCommand("USE master ALTER DATABASE [" + Application.StartupPath + "\\Database1.mdf] SET SINGLE_USER WITH ROLLBACK IMMEDIATE RESTORE DATABASE [" + Application.StartupPath + "\\Database1.mdf] FROM DISK = @path ALTER DATABASE [" + Application.StartupPath + "\\Database1.mdf] SET MULTI_USER", c);
+                        // The backup file is read by the server process, so the path must be valid
+                        // from its side.
+                        com.Parameters.AddWithValue("@path", openfile.FileName);
+                        com.Connection.Open();
+                        com.ExecuteNonQuery();
+                        com.Connection.Close();
+                        MessageBox.Show("عملیات بازگردانی با موفقیت انجام گرفت", "سیستم مدیریت کانون", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    }
                 }
             }
             catch
@@ -298,8 +310,10 @@ namespace Calmetia
         }
         private void about_menuitem_Click(object sender, EventArgs e)
         {
-            Aboutus r = new Aboutus();
-            r.ShowDialog();
+            using (Aboutus r = new Aboutus())
+            {
+                r.ShowDialog();
+            }
         }
         private void Import_menuitem_Click(object sender, EventArgs e)
         {

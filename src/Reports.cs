@@ -36,20 +36,22 @@ namespace Calmetia
         /// </summary>
         internal static void populate(ComboBox cb, string type)
         {
-            SqlConnection cn = new SqlConnection();
-            cn.ConnectionString = ConfigurationManager.ConnectionStrings["ConnectionString"].ConnectionString;
-            SqlCommand cmd1 = new SqlCommand("select * from defination where type=@type", cn);
-            cmd1.Parameters.AddWithValue("@type", type);
-            cmd1.Connection.Open();
-            SqlDataAdapter dap = new SqlDataAdapter();
-            DataSet ds = new DataSet();
-            dap.SelectCommand = cmd1;
-            dap.Fill(ds);
-            dap.Dispose();
-            cb.DataSource = ds.Tables[0];
-            cb.DisplayMember = "title";
-            cb.ValueMember = "row";
-            cmd1.Connection.Close();
+            using (SqlConnection cn = new SqlConnection())
+            {
+                cn.ConnectionString = ConfigurationManager.ConnectionStrings["ConnectionString"].ConnectionString;
+                SqlCommand cmd1 = new SqlCommand("select * from defination where type=@type", cn);
+                cmd1.Parameters.AddWithValue("@type", type);
+                cmd1.Connection.Open();
+                SqlDataAdapter dap = new SqlDataAdapter();
+                DataSet ds = new DataSet();
+                dap.SelectCommand = cmd1;
+                dap.Fill(ds);
+                dap.Dispose();
+                cb.DataSource = ds.Tables[0];
+                cb.DisplayMember = "title";
+                cb.ValueMember = "row";
+                cmd1.Connection.Close();
+            }
         }
 
         private void Reports_Load(object sender, EventArgs e)
@@ -201,8 +203,8 @@ namespace Calmetia
                 FastReport.Data.TableDataSource tb = r.GetDataSource("takhfif") as FastReport.Data.TableDataSource;
                 // Groups the year's accounts by discount type. tedadTotal counts the accounts in
                 // each type and takhfifTotal adds up their discounts. Rows with a NULL type form
-                // their own group.
-                tb.SelectCommand = string.Format("SELECT takhfiftype,COUNT(takhfiftype) as tedadTotal ,SUM(cast(takhfif AS INT)) as takhfifTotal from account where year='{0}' group by takhfiftype", comboBox15.Text);
+                // their own group, and COUNT(*) counts its rows too.
+                tb.SelectCommand = string.Format("SELECT takhfiftype,COUNT(*) as tedadTotal ,SUM(cast(takhfif AS INT)) as takhfifTotal from account where year='{0}' group by takhfiftype", comboBox15.Text);
                 r.Prepare();
                 r.Show();
             }

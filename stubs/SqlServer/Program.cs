@@ -1,7 +1,8 @@
 // Small working replacement for SQL Server, for running and testing Calmetia on this machine:
 // it speaks TDS 7.x to System.Data.SqlClient over 127.0.0.1 and hands each statement to SQLite.
 // It is not a T-SQL engine: statements go to SQLite as they are, except for the few rewrites in
-// Rewrite(), BACKUP and RESTORE (done with the SQLite backup API).
+// Rewrite(), BACKUP and RESTORE (done with the SQLite backup API), and the restore's SINGLE_USER
+// and MULTI_USER: while the database is single-user, a new connection is refused while another is open.
 //
 // Usage: dotnet SqlServer.dll <port> <database file> [<schema .sql file>]
 using System;
@@ -21,6 +22,9 @@ namespace SqlServerStub
     static class Program
     {
         public static string DbPath;
+        public static bool SingleUser;
+        public static int Users;
+        public static readonly object Lock = new object();
 
         static int Main(string[] args)
         {
@@ -197,7 +201,11 @@ namespace SqlServerStub
             }
             finally
             {
-                if (db != null) db.Dispose();
+                if (db != null)
+                {
+                    db.Dispose();
+                    lock (Program.Lock) Program.Users--;
+                }
                 tcp.Close();
             }
         }
@@ -278,6 +286,16 @@ namespace SqlServerStub
             r.Pos = 68; int ibDatabase = r.U16(), cchDatabase = r.U16();
             string database = cchDatabase > 0 ? new TdsReader(data, ibDatabase).Ucs2(cchDatabase) : "Database1";
 
+            lock (Program.Lock)
+            {
+                if (Program.SingleUser && Program.Users > 0)
+                {
+                    o.Error(924, "Database '" + database + "' is already open and can only have one user at a time.");
+                    o.Done(0xFD, 0x02, 0, 0);
+                    return;
+                }
+                Program.Users++;
+            }
             db = Program.Open(Program.DbPath);
             int oldSize = packetSize;
             if (requested >= 512 && requested <= 32767) packetSize = requested;
@@ -389,9 +407,9 @@ namespace SqlServerStub
         static readonly Regex Identity = new Regex(@"\bint\s+IDENTITY\s*\(\s*\d+\s*,\s*\d+\s*\)\s+PRIMARY\s+KEY\b", RegexOptions.IgnoreCase);
         const string Name = @"(?:\[[^\]]*\]|[\w.]+)", Disk = @"(?<path>@\w+|N?'(?:[^']|'')*')";
         static readonly Regex BackupRx = new Regex(@"^\s*backup\s+database\s+" + Name + @"\s+to\s+disk\s*=\s*" + Disk, RegexOptions.IgnoreCase);
-        static readonly Regex RestoreRx = new Regex(@"^\s*(use\s+\[?master\]?\s*;?\s*)?(alter\s+database\s+" + Name +
-            @"\s+set\s+single_user(\s+with\s+rollback\s+immediate)?\s*;?\s*)?restore\s+database\s+" + Name + @"\s+from\s+disk\s*=\s*" + Disk,
-            RegexOptions.IgnoreCase);
+        static readonly Regex RestoreRx = new Regex(@"^\s*(use\s+\[?master\]?\s*;?\s*)?(?<single>alter\s+database\s+" + Name +
+            @"\s+set\s+single_user(\s+with\s+rollback\s+immediate)?\s*;?\s*)?restore\s+database\s+" + Name + @"\s+from\s+disk\s*=\s*" + Disk +
+            @"(?<multi>\s*;?\s*alter\s+database\s+" + Name + @"\s+set\s+multi_user)?", RegexOptions.IgnoreCase);
 
         // The only T-SQL that is rewritten before SQLite sees it.
         public static string Rewrite(string sql)
@@ -414,7 +432,18 @@ namespace SqlServerStub
                 }
                 else if ((m = RestoreRx.Match(sql)).Success)
                 {
-                    Restore(PathOf(m, ps));
+                    // A restored database is multi-user, as its backup was; a failed RESTORE leaves
+                    // SINGLE_USER in force, and ends only its own statement, not a MULTI_USER after it.
+                    if (m.Groups["single"].Success) Program.SingleUser = true;
+                    try
+                    {
+                        Restore(PathOf(m, ps));
+                        Program.SingleUser = false;
+                    }
+                    finally
+                    {
+                        if (m.Groups["multi"].Success) Program.SingleUser = false;
+                    }
                     o.Done(doneToken, 0x01, 0, 0);
                 }
                 else RunStatements(Rewrite(sql), ps, o, doneToken);

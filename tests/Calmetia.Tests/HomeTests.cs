@@ -1,4 +1,6 @@
 using System;
+using System.Configuration;
+using System.Data.SqlClient;
 using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
@@ -44,6 +46,9 @@ namespace Calmetia.Tests
                 File.WriteAllText(Ui.File, "not a backup");
                 Ui.Run(() => Ui.Get<ToolStripMenuItem>(h, "res_menuitem").PerformClick());
                 Assert.Equal(new[] { "خطا|عملیات بازگردانی با شکست مواجه شد" }, Ui.Messages);
+                // The database is multi-user again: a second connection, as from another computer, gets in.
+                using (SqlConnection other = new SqlConnection(ConfigurationManager.ConnectionStrings["ConnectionString"].ConnectionString + ";Pooling=false"))
+                    other.Open();
             }
         }
 

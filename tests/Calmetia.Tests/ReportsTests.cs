@@ -80,10 +80,12 @@ namespace Calmetia.Tests
         public void DiscountsByTypeAndPerStudent()
         {
             Seed();
+            // Two accounts with no discount type, and no student row, so the per-student list leaves them out.
+            Server.Sql("insert into account (stcode,year,takhfif) values ('8','1399','0'),('9','1399','0')");
             using (Form f = Open(2))
             {
                 Year(f, 15);
-                Assert.Equal(new[] { "A | 2 | 150", "B | 1 | 30" }, Run(f, "button24", 8));
+                Assert.Equal(new[] { " | 2 | 0", "A | 2 | 150", "B | 1 | 30" }, Run(f, "button24", 8));
                 C<RadioButton>(f, "radioButton6").Checked = true;
                 Assert.Equal(new[] { "1 | a | f1 | 3 | 100 | A", "2 | b | f2 | 4 | 50 | A", "3 | c | f3 | 5 | 30 | B" }, Run(f, "button24", 8));
             }
