@@ -11,13 +11,12 @@ namespace Calmetia
     public partial class Reports : Form
     {
         /// <summary>
-        /// tabindex picks the page to open on. An index outside the eight pages throws from the
-        /// TabPages indexer.
+        /// tabindex picks the page to open on. An index outside the eight pages throws from
+        /// SelectTab.
         /// </summary>
         public Reports(int tabindex)
         {
             InitializeComponent();
-            TabPage tb = tabControl1.TabPages[tabindex];
             tabControl1.SelectTab(tabindex);
         }
 
