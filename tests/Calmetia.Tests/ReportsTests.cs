@@ -23,22 +23,22 @@ namespace Calmetia.Tests
 
         static Form Open(int tab) { Form r = new Reports(tab); r.Show(); return r; }
 
-        static T C<T>(Form f, string n) => Ui.Get<T>(f, n);
+        static T Get<T>(Form f, string n) => Ui.Get<T>(f, n);
 
         // Clicks a report button; gives its preview's lines past the title and header.
         static string[] Run(Form f, string button, int preview, int skip = 2)
         {
             Ui.Run(() => Ui.Call(f, button + "_Click"));
             Assert.Empty(Ui.Messages);
-            return C<TextBox>(f, "previewControl" + preview).Lines.Skip(skip).ToArray();
+            return Get<TextBox>(f, "previewControl" + preview).Lines.Skip(skip).ToArray();
         }
 
-        static void Year(Form f, int n) => C<ComboBox>(f, "comboBox" + n).SelectedItem = "1399";
+        static void Year(Form f, int n) => Get<ComboBox>(f, "comboBox" + n).SelectedItem = "1399";
 
         static void Dates(Form f, int a)
         {
-            C<MaskedTextBox>(f, "maskedTextBox" + a).Text = "1399/01/01";
-            C<MaskedTextBox>(f, "maskedTextBox" + (a + 1)).Text = "1399/12/29";
+            Get<MaskedTextBox>(f, "maskedTextBox" + a).Text = "1399/01/01";
+            Get<MaskedTextBox>(f, "maskedTextBox" + (a + 1)).Text = "1399/12/29";
         }
 
         [Fact]
@@ -46,14 +46,14 @@ namespace Calmetia.Tests
         {
             Seed();
             using (Home h = new Home())
-                Ui.Run(() => C<ToolStripMenuItem>(h, "mali_menuitem").PerformClick(), f =>
+                Ui.Run(() => Get<ToolStripMenuItem>(h, "mali_menuitem").PerformClick(), f =>
                 {
-                    C<TextBox>(f, "textBox29").Text = "1";
+                    Get<TextBox>(f, "textBox29").Text = "1";
                     Year(f, 14);
                     string[] totals = { "شمارنده: 1 | نام: a | نام خانوادگی: f1 | سال مالی: 1399", "شهریه: 1000 | تخفیف: 100 | جمع کل: 900", "جمع چک: 10 | جمع نقدی: 5 | جمع واریزی: 8 | جمع اقساط: 12" };
                     Assert.Equal(totals.Concat(new[] { "واریزی ها | تاریخ | مبلغ", "1399/04/01 | 8", "اقساط | مبلغ", "12", "پرداخت های نقدی | تاریخ | مبلغ | گیرنده", "1399/03/01 | 5 | r1",
                         "چک ها | تاریخ | مبلغ | نوع | وضعیت", "1399/02/01 | 10 | yes | yes", "1399/02/02 | 20 | yes | no" }), Run(f, "button23", 7, 1));
-                    C<RadioButton>(f, "radioButton7").Checked = true;
+                    Get<RadioButton>(f, "radioButton7").Checked = true;
                     Assert.Equal(totals, Run(f, "button23", 7, 1));
                 });
         }
@@ -67,11 +67,11 @@ namespace Calmetia.Tests
                 Dates(f, 1);
                 string yes = "1 | 1399 | 1399/02/01 | 10 | yes | yes", no = "1 | 1399 | 1399/02/02 | 20 | yes | no";
                 Assert.Equal(new[] { yes, no }, Run(f, "button7", 2));
-                C<CheckBox>(f, "checkBox6").Checked = true;
+                Get<CheckBox>(f, "checkBox6").Checked = true;
                 Assert.Equal(new[] { yes }, Run(f, "button7", 2));
-                C<CheckBox>(f, "checkBox7").Checked = true;
+                Get<CheckBox>(f, "checkBox7").Checked = true;
                 Assert.Equal(new[] { no }, Run(f, "button7", 2));
-                C<RadioButton>(f, "radioButton4").Checked = true;
+                Get<RadioButton>(f, "radioButton4").Checked = true;
                 Assert.Equal(new[] { "2 | 1399 | 1399/02/03 | 30 | no | no" }, Run(f, "button7", 2));
             }
         }
@@ -86,7 +86,7 @@ namespace Calmetia.Tests
             {
                 Year(f, 15);
                 Assert.Equal(new[] { " | 2 | 0", "A | 2 | 150", "B | 1 | 30" }, Run(f, "button24", 8));
-                C<RadioButton>(f, "radioButton6").Checked = true;
+                Get<RadioButton>(f, "radioButton6").Checked = true;
                 Assert.Equal(new[] { "1 | a | f1 | 3 | 100 | A", "2 | b | f2 | 4 | 50 | A", "3 | c | f3 | 5 | 30 | B" }, Run(f, "button24", 8));
             }
         }
@@ -140,9 +140,9 @@ namespace Calmetia.Tests
             {
                 Dates(f, 11);
                 string r2 = "2 | 1399 | 1399/03/02 | 6 | r2";
-                C<ComboBox>(f, "comboBox10").SelectedIndex = 1;
+                Get<ComboBox>(f, "comboBox10").SelectedIndex = 1;
                 Assert.Equal(new[] { r2 }, Run(f, "button26", 10));
-                C<CheckBox>(f, "checkBox1").Checked = false;
+                Get<CheckBox>(f, "checkBox1").Checked = false;
                 Assert.Equal(new[] { "1 | 1399 | 1399/03/01 | 5 | r1", r2 }, Run(f, "button26", 10));
             }
         }
@@ -154,7 +154,7 @@ namespace Calmetia.Tests
             using (Form f = Open(0))
                 foreach (int n in new[] { 12, 14, 15, 16 })
                 {
-                    ComboBox cb = C<ComboBox>(f, "comboBox" + n);
+                    ComboBox cb = Get<ComboBox>(f, "comboBox" + n);
                     Assert.Equal(cb.Items.Contains(y) ? y : null, cb.SelectedItem);
                 }
         }
@@ -165,7 +165,7 @@ namespace Calmetia.Tests
             Seed();
             using (Form f = Open(0))
             {
-                ComboBox g = C<ComboBox>(f, "comboBox11"), r = C<ComboBox>(f, "comboBox10");
+                ComboBox g = Get<ComboBox>(f, "comboBox11"), r = Get<ComboBox>(f, "comboBox10");
                 Assert.Equal(new[] { "g1", "g2" }, g.Items.Cast<object>().Select(g.GetItemText));
                 Assert.Equal(new[] { "r1", "r2" }, r.Items.Cast<object>().Select(r.GetItemText));
             }
@@ -176,13 +176,13 @@ namespace Calmetia.Tests
         {
             using (Form f = Open(1))
             {
-                CheckBox six = C<CheckBox>(f, "checkBox6"), seven = C<CheckBox>(f, "checkBox7");
+                CheckBox six = Get<CheckBox>(f, "checkBox6"), seven = Get<CheckBox>(f, "checkBox7");
                 seven.Checked = true;
                 six.Checked = true;
                 Assert.False(seven.Checked);
-                C<RadioButton>(f, "radioButton4").Checked = true;
+                Get<RadioButton>(f, "radioButton4").Checked = true;
                 Assert.False(six.Enabled || seven.Enabled);
-                C<RadioButton>(f, "radioButton3").Checked = true;
+                Get<RadioButton>(f, "radioButton3").Checked = true;
                 Assert.True(six.Enabled && seven.Enabled);
             }
         }
@@ -192,10 +192,10 @@ namespace Calmetia.Tests
         {
             using (Form f = Open(7))
             {
-                ComboBox list = C<ComboBox>(f, "comboBox10");
-                C<CheckBox>(f, "checkBox1").Checked = false;
+                ComboBox list = Get<ComboBox>(f, "comboBox10");
+                Get<CheckBox>(f, "checkBox1").Checked = false;
                 Assert.False(list.Enabled);
-                C<CheckBox>(f, "checkBox1").Checked = true;
+                Get<CheckBox>(f, "checkBox1").Checked = true;
                 Assert.True(list.Enabled);
             }
         }
