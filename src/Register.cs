@@ -119,7 +119,7 @@ namespace Calmetia
             DataGridViewRow r = dataGridView1.CurrentRow;
             id = r == null ? 0 : (int)r.Cells[0].Value;
             Control[] f = { textBox19, textBox20, textBox21, comboBox8, textBox22 };
-            for (int i = 0; i < 5; i++)
+            for (int i = 0; i < f.Length; i++)
                 f[i].Text = r == null ? "" : r.Cells[i + 1].Value.ToString();
         }
 

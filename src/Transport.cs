@@ -44,7 +44,7 @@ namespace Calmetia
                     foreach (List<string> l in lines.Skip(1))
                     {
                         SqlCommand com = new SqlCommand("insert into students (" + Header + ") values (@" + Header.Replace(",", ",@") + ")", c);
-                        for (int i = 0; i < 5; i++)
+                        for (int i = 0; i < l.Count; i++)
                             com.Parameters.AddWithValue("@" + lines[0][i], l[i]);
                         com.ExecuteNonQuery();
                     }
@@ -71,7 +71,7 @@ namespace Calmetia
                     List<string> lines = new List<string> { Header };
                     // A field with a comma, quote or line end is quoted.
                     while (r.Read())
-                        lines.Add(string.Join(",", Enumerable.Range(0, 5).Select(i => r[i].ToString()).Select(v => Regex.IsMatch(v, "[,\"\r\n]") ? "\"" + v.Replace("\"", "\"\"") + "\"" : v)));
+                        lines.Add(string.Join(",", Enumerable.Range(0, r.FieldCount).Select(i => r[i].ToString()).Select(v => Regex.IsMatch(v, "[,\"\r\n]") ? "\"" + v.Replace("\"", "\"\"") + "\"" : v)));
                     c.Close();
                     File.WriteAllLines(savefile.FileName, lines);
                     MessageBox.Show("عملیات خروج اطلاعات با موفقیت انجام گرفت", "سیستم مدیریت کانون", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
